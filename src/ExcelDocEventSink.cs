@@ -406,4 +406,100 @@ public class ExcelDocEventSink : IAutomationObject, IDocumentEvents3, IDocumentE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2493)]
 	public extern virtual void RegisterCallback([In] IAutomationCallback p0, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p1, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p2, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p3, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p4, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p5, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p6, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p7, [In][Optional][MarshalAs(UnmanagedType.Struct)] object p8);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1928)]
+	[LCIDConversion(7)]
+	public virtual extern void ApplyLayout(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p2,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p3,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p4,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p5,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p6);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(505)]
+	[LCIDConversion(4)]
+	public virtual extern void ApplySettings(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p2,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p3);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[LCIDConversion(2)]
+	[DispId(551)]
+	public virtual extern void CopySheet(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(684)]
+	[LCIDConversion(16)]
+	[return: MarshalAs(UnmanagedType.Interface)]
+	public virtual extern IAutomationItem FindCellMatch(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p2,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p3,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p4,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p5,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p6,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p7,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p8,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p9,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p10,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p11,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p12,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p13,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p14,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p15);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+	[DispId(838)]
+	[LCIDConversion(1)]
+	[return: MarshalAs(UnmanagedType.IDispatch)]
+	public virtual extern object GetChildObjects([In, Optional, MarshalAs(UnmanagedType.Struct)] object p0);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+	[DispId(834)]
+	[LCIDConversion(1)]
+	[return: MarshalAs(UnmanagedType.IDispatch)]
+	public virtual extern object GetDataSources([In, Optional, MarshalAs(UnmanagedType.Struct)] object p0);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[LCIDConversion(0)]
+	[DispId(409)]
+	public virtual extern void ResetState();
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(211)]
+	[LCIDConversion(2)]
+	public virtual extern void SetPosition(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(2029)]
+	public virtual extern void SetRangeBorders(
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p0,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p2,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p3,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p4,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p5,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p6,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p7,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p8,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p9,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p10,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p11,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p12,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p13,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p14,
+	    [In, Optional, MarshalAs(UnmanagedType.Struct)] object p15);
 }

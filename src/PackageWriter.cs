@@ -17,6 +17,11 @@ public class PackageWriter : PackageWriterBase
 	private class BinaryPart : PackageWriter.PartJob
 	{
 		private PartSource source;
+
+		public override void Write(byte[] buffer, PackageContext context)
+		{
+			System.Array.Copy(data, buffer, data.Length);
+		}
 	}
 
 	/// <summary>
@@ -35,5 +40,10 @@ public class PackageWriter : PackageWriterBase
 	{
 		internal PartTable table;
 		internal PartReference[] references;
+
+		public override void Write(byte[] buffer, PackageContext context)
+		{
+			System.Array.Copy(data, buffer, data.Length);
+		}
 	}
 }

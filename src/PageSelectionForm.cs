@@ -1,13 +1,17 @@
 using System.Windows.Forms;
 using System.Threading;
 using System.ComponentModel;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.VisualBasic;
 
 /// <summary>
 /// Hosts file selection, per-file page and sheet choices and printer settings, and drives printing
 /// through a background worker that can be paused. Most members are designer-generated controls, so
 /// their names do not describe their roles.
 /// </summary>
-public class PageSelectionForm : Form
+public partial class PageSelectionForm : Form
 {
     /// <summary>
     /// Column index constants for the file list. Some are internal so other classes can address the
@@ -250,4 +254,169 @@ public class PageSelectionForm : Form
     private System.Windows.Forms.ComboBox comboBox23;
     private System.Windows.Forms.Label label29;
     private System.Windows.Forms.Label label30;
+    /// <summary>
+    /// Lists the Word documents and Excel workbooks of the chosen work folder.
+    /// </summary>
+    private void button1_Click(object sender, EventArgs e)
+    {
+        if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
+        {
+            LoadFolder(folderBrowserDialog.SelectedPath);
+        }
+    }
+
+    internal void LoadFolder(string folder)
+    {
+        fileListView.Items.Clear();
+        foreach (string path in Directory.GetFiles(folder))
+        {
+            string extension = Path.GetExtension(path).ToLowerInvariant();
+            if (extension != ".doc" && extension != ".docx" && extension != ".xls" && extension != ".xlsx")
+            {
+                continue;
+            }
+            ListViewItem item = new ListViewItem(new string[13]);
+            item.SubItems[ColumnIndex0].Text = Path.GetFileName(path);
+            item.SubItems[ColumnIndex1].Text = extension.StartsWith(".doc") ? "Word" : "Excel";
+            item.SubItems[ColumnIndex3].Text = path;
+            item.Tag = new int[0];
+            fileListView.Items.Add(item);
+        }
+        statusLabel.Text = fileListView.Items.Count == 0 ? "该文件夹中没有Word或Excel文件" : "共 " + fileListView.Items.Count + " 个文件";
+    }
+
+    /// <summary>
+    /// Flags a box whose text breaks its format with its hint, and otherwise sets its pages or
+    /// sheets as the choice of the selected documents or workbooks.
+    /// </summary>
+    private void rangeBox_Validated(object sender, EventArgs e)
+    {
+        Control box = (Control)sender;
+        Array choice = box is RangeTextBox ? (Array)((RangeTextBox)box).Pages : box is SheetSelector ? (Array)((SheetSelector)box).SheetNames : ((IndexSelector)box).Indexes;
+        errorProvider.SetError(box, choice == null ? toolTip.GetToolTip(box) : string.Empty);
+        if (choice == null || choice.Length == 0)
+        {
+            return;
+        }
+        string kind = box is RangeTextBox ? "Word" : "Excel";
+        foreach (ListViewItem item in fileListView.SelectedItems)
+        {
+            if (item.SubItems[ColumnIndex1].Text == kind)
+            {
+                item.Tag = choice;
+                item.SubItems[ColumnIndex4].Text = box.Text;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Starts the print run over every listed file, unless one is running.
+    /// </summary>
+    private void button2_Click(object sender, EventArgs e)
+    {
+        if (isPrinting)
+        {
+            return;
+        }
+        isPrinting = true;
+        List<object[]> jobs = new List<object[]>();
+        foreach (ListViewItem item in fileListView.Items)
+        {
+            jobs.Add(new object[] { item.Index, item.SubItems[ColumnIndex3].Text, item.SubItems[ColumnIndex1].Text == "Excel", item.Tag });
+        }
+        progressBar.Maximum = Math.Max(jobs.Count, 1);
+        progressBar.Value = 0;
+        convertWorker.RunWorkerAsync(new object[] { jobs, comboBox1.Text, (int)numericUpDown1.Value });
+    }
+
+    /// <summary>
+    /// Holds the run before its next file, or lets it go on.
+    /// </summary>
+    private void button3_Click(object sender, EventArgs e)
+    {
+        if (button3.Text == "暂停")
+        {
+            pauseEvent.Reset();
+            button3.Text = "继续";
+        }
+        else
+        {
+            pauseEvent.Set();
+            button3.Text = "暂停";
+        }
+    }
+
+    private void convertWorker_DoWork(object sender, DoWorkEventArgs e)
+    {
+        object[] run = (object[])e.Argument;
+        List<object[]> jobs = (List<object[]>)run[0];
+        for (int done = 0; done < jobs.Count; done++)
+        {
+            pauseEvent.WaitOne();
+            object[] job = jobs[done];
+            convertWorker.ReportProgress(done, new object[] { job[0], "正在打印", job[1] });
+            string status = "已打印";
+            try
+            {
+                PrintFile((string)job[1], (bool)job[2], (Array)job[3], (string)run[1], (int)run[2]);
+            }
+            catch (Exception ex)
+            {
+                status = "错误：" + ex.Message;
+            }
+            convertWorker.ReportProgress(done + 1, new object[] { job[0], status, job[1] });
+        }
+    }
+
+    private void convertWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+    {
+        object[] report = (object[])e.UserState;
+        fileListView.Items[(int)report[0]].SubItems[ColumnIndex2].Text = (string)report[1];
+        progressBar.Value = e.ProgressPercentage;
+        statusLabel.Text = e.ProgressPercentage + "/" + progressBar.Maximum + " " + report[1] + "：" + report[2];
+    }
+
+    private void convertWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        isPrinting = false;
+        statusLabel.Text = "打印结束";
+    }
+
+    /// <summary>
+    /// Hands the file to the Office application of its kind, late-bound: a document prints its
+    /// chosen pages, a workbook its chosen sheets, or all of it when nothing is chosen.
+    /// </summary>
+    private static void PrintFile(string path, bool workbook, Array choice, string printer, int copies)
+    {
+        dynamic application = Interaction.CreateObject(workbook ? "Excel.Application" : "Word.Application");
+        try
+        {
+            if (workbook)
+            {
+                dynamic book = application.Workbooks.Open(path);
+                object[] sheets = new object[choice.Length];
+                choice.CopyTo(sheets, 0);
+                (sheets.Length == 0 ? book : book.Worksheets[sheets]).PrintOut(Copies: copies, ActivePrinter: printer);
+                book.Close(SaveChanges: false);
+            }
+            else
+            {
+                dynamic document = application.Documents.Open(path);
+                application.ActivePrinter = printer;
+                if (choice.Length == 0)
+                {
+                    document.PrintOut(Copies: copies);
+                }
+                else
+                {
+                    document.PrintOut(Range: 4, Pages: string.Join(",", (int[])choice), Copies: copies);
+                }
+                document.Close(SaveChanges: 0);
+            }
+        }
+        finally
+        {
+            application.Quit();
+        }
+    }
 }

@@ -38,4 +38,12 @@ public class WordDocumentEvents : IComEvents, IDocumentEvents, IWordEvents
     [DispId(-2147417519)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Open();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [DispId(-2147417560)]
+    public virtual extern void Deactivate();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [DispId(-2147417559)]
+    public virtual extern void Refresh();
 }

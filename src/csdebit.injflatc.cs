@@ -184,9 +184,9 @@ public sealed class AppEventSink : EventSinkBase {
     /// </summary>
     public DocumentEventHandler4 SinkSlot22;
     
-    public DocumentSavingHandler SinkSlot23;
+    public DocumentSaveHandler SinkSlot23;
     
-    public DocumentClosingHandler SinkSlot24;
+    public DocumentCancelHandler SinkSlot24;
     
     public SinkHandler25 SinkSlot25;
     

@@ -1,0 +1,55 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Opens PageSelectionForm on the test's thread and runs its message loop until a condition holds.
+/// </summary>
+public sealed class FormHost : IDisposable
+{
+    public readonly PageSelectionForm Form;
+
+    public FormHost()
+    {
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        Form = new PageSelectionForm();
+        Form.Show();
+        Application.DoEvents();
+    }
+
+    public T Find<T>(string name) where T : Control
+    {
+        return (T)Form.Controls.Find(name, true)[0];
+    }
+
+    public void Click(string button)
+    {
+        Find<Button>(button).PerformClick();
+        Application.DoEvents();
+    }
+
+    public string Status
+    {
+        get { return Find<StatusStrip>("statusStrip").Items["statusLabel"].Text; }
+    }
+
+    public void Pump(Func<bool> done, int milliseconds = 20000)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+        while (!done())
+        {
+            Assert.True(DateTime.Now < end, "timed out; status: " + Status);
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    public void Dispose()
+    {
+        Form.Close();
+        Form.Dispose();
+    }
+}
