@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -23,6 +24,22 @@ public sealed class FormHost : IDisposable
     public T Find<T>(string name) where T : Control
     {
         return (T)Form.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>
+    /// A readonly component of the form, such as its toolTip.
+    /// </summary>
+    public T Get<T>(string field)
+    {
+        return (T)typeof(PageSelectionForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+    }
+
+    /// <summary>
+    /// Validates a box as leaving it does.
+    /// </summary>
+    public void Validate(Control box)
+    {
+        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
     }
 
     public void Click(string button)
