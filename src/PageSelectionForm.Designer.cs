@@ -10,6 +10,7 @@ partial class PageSelectionForm
         convertWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.convertWorker_RunWorkerCompleted);
         pauseEvent = new System.Threading.ManualResetEvent(true);
         toolTip = new System.Windows.Forms.ToolTip(this.components);
+        toolTip.ShowAlways = true;
         errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
         toolTip.SetToolTip(this.rangeTextBox1, PageListHint);
         toolTip.SetToolTip(this.rangeTextBox2, PageRangeHint);
