@@ -254,6 +254,7 @@ public partial class PageSelectionForm : Form
     private System.Windows.Forms.ComboBox comboBox23;
     private System.Windows.Forms.Label label29;
     private System.Windows.Forms.Label label30;
+
     /// <summary>
     /// Lists the Word documents and Excel workbooks of the chosen work folder.
     /// </summary>
