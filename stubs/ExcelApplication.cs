@@ -28,11 +28,8 @@ public class ExcelWorkbooks
 
 public class ExcelWorkbook
 {
-    private readonly string path;
-
     public ExcelWorkbook(string path)
     {
-        this.path = path;
         Worksheets = new ExcelSheets(path);
     }
 
@@ -40,7 +37,7 @@ public class ExcelWorkbook
 
     public void PrintOut(object Copies = null, object ActivePrinter = null)
     {
-        PrintSpool.Append(path, "sheets=all", ActivePrinter, Copies ?? 1);
+        Worksheets.PrintOut(Copies, ActivePrinter);
     }
 
     public void Close(object SaveChanges = null)
