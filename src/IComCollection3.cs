@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 /// Add or GetEnumerator breaks the late-bound call.
 /// </summary>
 [Guid("0002447C-0001-0000-C000-000000000046")]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 [ComVisible(true)]
 [ComImport]
