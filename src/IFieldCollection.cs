@@ -116,6 +116,7 @@ public interface IFieldCollection : System.Collections.IEnumerable
     /// Wraps the server's IEnumVARIANT so foreach enumerates the items; the new keyword hides the
     /// inherited IEnumerable member.
     /// </summary>
+    [System.Runtime.InteropServices.DispId(-4)]
     [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
