@@ -10,6 +10,7 @@ using System.Security;
 [ComImport]
 [ComVisible(true)]
 [Guid("00024445-0001-0000-C000-000000000046")]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 public interface IDocumentInfo
 {

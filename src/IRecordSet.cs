@@ -6,6 +6,7 @@ using System;
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.Guid("000244AA-0001-0000-C000-000000000046")]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IRecordSet : System.Collections.IEnumerable
