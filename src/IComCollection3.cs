@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Dispatch-only interface: members without a DispId are bound by name at call time, so renaming
-/// Add or GetEnumerator breaks the late-bound call.
+/// Add breaks the late-bound call.
 /// </summary>
 [Guid("0002447C-0001-0000-C000-000000000046")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -57,6 +57,7 @@ public interface IComCollection3 : IEnumerable
 	/// The custom marshaler wraps the returned IEnumVARIANT so foreach over this collection works
 	/// from .NET.
 	/// </summary>
+	[DispId(-4)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie = "", MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]

@@ -85,6 +85,7 @@ public interface IRecordSet : System.Collections.IEnumerable
     /// Redeclared with new so the COM enumerator, marshaled from IEnumVARIANT, replaces the
     /// inherited IEnumerable member.
     /// </summary>
+    [System.Runtime.InteropServices.DispId(-4)]
     [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
