@@ -7,7 +7,7 @@
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("000209EF-0000-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IAppSettings {
     
@@ -210,7 +210,7 @@ public sealed class AppEventSink : EventSinkBase {
 /// each is fixed by the server, so none may be renumbered to tidy the order.
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
 [System.Runtime.InteropServices.GuidAttribute("000C1710-0000-0000-C000-000000000046")]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IPanelView {
@@ -435,7 +435,7 @@ public interface IPanelView {
 /// and these members follow, so the base must stay declared as it is.
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
 [System.Runtime.InteropServices.GuidAttribute("ABFA087C-F703-4D53-946E-37FF82B2C994")]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IGridView : IGridBase {

@@ -35,7 +35,7 @@ public enum CaptionReferenceKind
 /// <summary>
 /// Zero is merge and one is side by side, so a default-initialised field means merge.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibType((short)0x10)]
+[System.Runtime.InteropServices.TypeLibType(0x10)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public enum SyncCompareMode
 {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Pure IDispatch interface: every call goes through Invoke by DispId, so member order here does
 /// not matter but each DispId does.
 /// </summary>
-[ComImport, Guid("000208BC-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)4096), ComVisible(true)]
+[ComImport, Guid("000208BC-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(4096), ComVisible(true)]
 public interface ChartOptions
 {
 	/// <summary>

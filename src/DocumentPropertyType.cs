@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-[TypeLibType((short)16)]
+[TypeLibType(16)]
 [ComVisible(true)]
 public enum DocumentPropertyType
 {

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// inserting, removing or reordering members shifts every later slot and calls land on the wrong
 /// native method. DefaultMember makes "Range" the member used for indexer-style late-bound access.
 /// </summary>
-[ComImport, DefaultMember("Range"), TypeLibType((short) 4288), Guid("00020951-0000-0000-C000-000000000046"), ComVisible(true)]
+[ComImport, DefaultMember("Range"), TypeLibType(4288), Guid("00020951-0000-0000-C000-000000000046"), ComVisible(true)]
 public interface IApplication3
 {
     /// <summary>
@@ -47,7 +47,7 @@ public interface IApplication3
     /// passed by ref; an omitted one is sent as a missing value, so callers cannot pass literals
     /// and need a local variable for each supplied argument.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(10)]
+    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(10)]
     void Execute([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p0, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p1, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p2, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p3, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p4, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p5, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p6, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p7, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p8, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p9, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p10, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p11);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
     void Save();
@@ -65,7 +65,7 @@ public interface IApplication3
     /// Also hidden from browsers; the single optional argument may be omitted, and the result is a
     /// DocumentRange interface pointer.
     /// </summary>
-    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x10)]
+    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10)]
     [return: MarshalAs(UnmanagedType.Interface)]
     DocumentRange FindItem([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object p0);
     /// <summary>

@@ -10,8 +10,8 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComImport]
 [Guid("00020874-0000-0000-C000-000000000046")]
-[InterfaceType((short)2)]
-[TypeLibType((short)0x1000)]
+[InterfaceType(2)]
+[TypeLibType(0x1000)]
 [ComVisible(true)]
 public interface IAutomationObject2
 {
@@ -58,7 +58,7 @@ public interface IAutomationObject2
     /// default-bind member; keep both the id and the flag if it is renamed.
     /// </summary>
     [DispId(0)]
-    string Title { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc((short)0x400)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    string Title { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(0x400)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
     [DispId(899)]
     AggregateFunction Layout { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(899)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(899)] [param: In] set; }
@@ -192,7 +192,7 @@ public interface IAutomationObject2
     /// </summary>
     [DispId(2579)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x440)]
+    [TypeLibFunc(0x440)]
     void Insert([In] int position, [In, MarshalAs(UnmanagedType.BStr)] string text);
 
     /// <summary>

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Dual interface (TypeLibType 4304) whose members are bound by DispId, so the DispId values, not
 /// the member names, must match the type library.
 /// </summary>
-[ComImport, Guid("000C0317-0000-0000-C000-000000000046"), TypeLibType((short)4304), ComVisible(true)]
+[ComImport, Guid("000C0317-0000-0000-C000-000000000046"), TypeLibType(4304), ComVisible(true)]
 public interface IDisplayHost : IBaseCollection
 {
 	/// <summary>

@@ -9,8 +9,8 @@
 /// </summary>
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("0002448E-0000-0000-C000-000000000046")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
 [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IDocumentHost
 {

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// order still has to match the native collection.
 /// </summary>
 [ComImport]
-[TypeLibType((short)4112)]
+[TypeLibType(4112)]
 [Guid("00024424-0001-0000-C000-000000000046")]
 [ComVisible(true)]
 public interface IFormatConditionCollection : IEnumerable
@@ -70,7 +70,7 @@ public interface IFormatConditionCollection : IEnumerable
     object this[[In] [MarshalAs(UnmanagedType.Struct)] object Index]
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1024)]
+        [TypeLibFunc(1024)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         get;
     }
@@ -79,7 +79,7 @@ public interface IFormatConditionCollection : IEnumerable
     /// The marshaler wraps the native IEnumVARIANT, which lets foreach run over the collection; the
     /// new modifier hides IEnumerable.GetEnumerator so this slot is the one called.
     /// </summary>
-    [TypeLibFunc((short)1024)]
+    [TypeLibFunc(1024)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new IEnumerator GetEnumerator();

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 [ComImport]
 [ComVisible(true)]
 [Guid("0002444C-0000-0000-C000-000000000046")]
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 public interface IFormatConditionOptions
 {
     /// <summary>
@@ -58,7 +58,7 @@ public interface IFormatConditionOptions
     string Formula1
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1088)]
+        [TypeLibFunc(1088)]
         [DispId(2667)]
         [return: MarshalAs(UnmanagedType.BStr)]
         get;
@@ -184,11 +184,11 @@ public interface IFormatConditionOptions
     int Threshold
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(64)]
         [DispId(1920)]
         get;
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(64)]
         [DispId(1920)]
         [param: In]
         set;
@@ -227,7 +227,7 @@ public interface IFormatConditionOptions
     /// Optional object parameters are passed as VARIANT; an omitted argument arrives as a missing
     /// VARIANT, not as null.
     /// </summary>
-    [TypeLibFunc((short)1088)]
+    [TypeLibFunc(1088)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(2182)]
     void ApplyOptions([In] [MarshalAs(UnmanagedType.BStr)] string value, [Optional] [In] [MarshalAs(UnmanagedType.Struct)] object option);

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 [ComImport]
 [Guid("914934EF-5A91-11CF-8700-00AA0060263B")]
 [ComVisible(true)]
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 public interface IHostEvents
 {
     [DispId(2001)]

@@ -8,7 +8,7 @@
 /// </summary>
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("000C1727-0000-0000-C000-000000000046")]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
 [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IHostObject4 {
     
@@ -171,18 +171,18 @@ public interface IHostObject4 {
     int Column {
         // TypeLibFunc 64 marks these accessors as hidden in the host's type library. They still
         // occupy vtable slots and must stay in place.
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64))), global::System.Runtime.InteropServices.DispIdAttribute(1610743835)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(64), global::System.Runtime.InteropServices.DispIdAttribute(1610743835)]
         get;
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64))), global::System.Runtime.InteropServices.DispIdAttribute(1610743835)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(64), global::System.Runtime.InteropServices.DispIdAttribute(1610743835)]
         [param: global::System.Runtime.InteropServices.InAttribute()]
         set;
     }
     
     [global::System.Runtime.InteropServices.DispIdAttribute(1610743837)]
     int Top {
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64))), global::System.Runtime.InteropServices.DispIdAttribute(1610743837)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(64), global::System.Runtime.InteropServices.DispIdAttribute(1610743837)]
         get;
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64))), global::System.Runtime.InteropServices.DispIdAttribute(1610743837)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.TypeLibFuncAttribute(64), global::System.Runtime.InteropServices.DispIdAttribute(1610743837)]
         [param: global::System.Runtime.InteropServices.InAttribute()]
         set;
     }
@@ -279,7 +279,7 @@ public interface IHostObject4 {
 /// </summary>
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("A43788C1-D91B-11D3-8F39-00C04F3651B8")]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IStatusPanel {
     
@@ -305,7 +305,7 @@ public interface IStatusPanel {
 /// </summary>
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("B923FDE1-F08C-11D3-91B0-00105A0A19FD")]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IItemCollection19 : global::System.Collections.IEnumerable {
     
@@ -314,7 +314,7 @@ public interface IItemCollection19 : global::System.Collections.IEnumerable {
     /// IEnumVARIANT as an IEnumerator. Removing it would break enumeration.
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
         "omMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
         "3a")]
@@ -430,8 +430,8 @@ public enum ExportTarget {
 /// </summary>
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("00020867-0000-0000-C000-000000000046")]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4112)]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
 [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IApplicationHost {
     
@@ -489,7 +489,7 @@ public interface IApplicationHost {
     [global::System.Runtime.CompilerServices.IndexerName("Item")]
     object this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object p0] {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(0)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         get;
     }
@@ -499,7 +499,7 @@ public interface IApplicationHost {
     /// dispatch-only collection.
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
         "omMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
         "3a")]

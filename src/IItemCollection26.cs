@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// DefaultMember("Item") lets late-bound callers index the collection directly; in this declaration
 /// DispId 0 is FindItem.
 /// </summary>
-[ComImport, DefaultMember("Item"), TypeLibType((short)4304), Guid("000C036F-0000-0000-C000-000000000046"), ComVisible(true)]
+[ComImport, DefaultMember("Item"), TypeLibType(4304), Guid("000C036F-0000-0000-C000-000000000046"), ComVisible(true)]
 public interface IItemCollection26 : IBaseCollection, IEnumerable
 {
 	[DispId(1610743808)]

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Dual interface whose getters are all read-only except through Refresh, which reloads the values
 /// the properties report.
 /// </summary>
-[ComImport, TypeLibType((short)4304), Guid("000CD101-0000-0000-C000-000000000046"), ComVisible(true)]
+[ComImport, TypeLibType(4304), Guid("000CD101-0000-0000-C000-000000000046"), ComVisible(true)]
 public interface IMetadataSource
 {
 	[DispId(1)]

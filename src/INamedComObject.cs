@@ -4,7 +4,7 @@
 /// </summary>
 [System.Runtime.InteropServices.ComImport]
 [System.Runtime.InteropServices.Guid("000C038B-0000-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibType((short)4176)]
+[System.Runtime.InteropServices.TypeLibType(4176)]
 [System.Reflection.DefaultMember("Name")]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface INamedComObject : IBaseCollection

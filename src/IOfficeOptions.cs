@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
  
  [ComImport]
- [TypeLibType((short) 4288)]
+ [TypeLibType(4288)]
  [Guid("000209C3-0000-0000-C000-000000000046")]
  [ComVisible(true)]
  public interface IOfficeOptions
@@ -136,8 +136,8 @@ using System.Runtime.InteropServices;
   /// </summary>
   [ComImport]
   [Guid("00020878-0000-0000-C000-000000000046")]
-  [TypeLibType((short) 4096)]
-  [InterfaceType((short) 2)]
+  [TypeLibType(4096)]
+  [InterfaceType(2)]
   [ComVisible(true)]
   public interface IDocumentElement
   {
@@ -234,7 +234,7 @@ using System.Runtime.InteropServices;
 
   [ComImport]
   [Guid("0002442C-0001-0000-C000-000000000046")]
-  [TypeLibType((short) 4112)]
+  [TypeLibType(4112)]
   [ComVisible(true)]
   public interface IDocumentLinks
   {
@@ -256,7 +256,7 @@ using System.Runtime.InteropServices;
 
   [ComImport]
   [Guid("00020997-0000-0000-C000-000000000046")]
-  [TypeLibType((short) 4288)]
+  [TypeLibType(4288)]
   [ComVisible(true)]
   public interface IItemCollection16 : IEnumerable
   {
@@ -275,7 +275,7 @@ using System.Runtime.InteropServices;
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-4)]
-    [TypeLibFunc((short) 1024)]
+    [TypeLibFunc(1024)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     IEnumerator EnumerateItems();
 

@@ -4,7 +4,7 @@
 /// </summary>
 [System.Runtime.InteropServices.ComImport]
 [System.Runtime.InteropServices.Guid("91493482-5A91-11CF-8700-00AA0060263B")]
-[System.Runtime.InteropServices.TypeLibType((short)4288)]
+[System.Runtime.InteropServices.TypeLibType(4288)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface ISyncOptions
 {

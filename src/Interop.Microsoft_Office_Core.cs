@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 [ComImportAttribute()]
 [GuidAttribute("914934E9-5A91-11CF-8700-00AA0060263B")]
-[TypeLibTypeAttribute(((short)(4288)))]
+[TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IComPropertyBag
 {

@@ -62,7 +62,7 @@ public enum PhoneticGuideAlignment
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.Guid("000208C7-0001-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
+[System.Runtime.InteropServices.TypeLibType(4112)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface ISelectionTarget2
 {
@@ -107,7 +107,7 @@ public interface ISelectionTarget2
     {
         // Marked hidden (64) in the type library, but it can still be called through this
         // declaration.
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(64)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get;
@@ -120,7 +120,7 @@ public interface ISelectionTarget2
     [System.Runtime.InteropServices.DispId(129)]
     FrameInfo Selection
     {
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(64)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get;
@@ -129,7 +129,7 @@ public interface ISelectionTarget2
     [System.Runtime.InteropServices.DispId(1663)]
     IBorderCollection Shapes
     {
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(64)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get;
@@ -200,7 +200,7 @@ public enum OutlineLevel
 [System.Runtime.InteropServices.ComImport()]
 [System.Reflection.DefaultMember("Style")]
 [System.Runtime.InteropServices.Guid("0002098B-0000-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibType(4288)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IStyle
 {

@@ -11,7 +11,7 @@ using System.Collections;
 /// </summary>
 [ComImport()]
 [GuidAttribute("0002087A-0000-0000-C000-000000000046")]
-[TypeLibTypeAttribute(((short)(4096)))]
+[TypeLibTypeAttribute(4096)]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IComHostObject {
@@ -57,7 +57,7 @@ public interface IComHostObject {
 /// interface above.
 /// </summary>
 [ComImportAttribute()]
-[TypeLibTypeAttribute(((short)(4288)))]
+[TypeLibTypeAttribute(4288)]
 [GuidAttribute("00020942-0000-0000-C000-000000000046")]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IObjectCollection3 : IEnumerable {
@@ -69,7 +69,7 @@ public interface IObjectCollection3 : IEnumerable {
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc(((short)(1024)))]
+    [TypeLibFunc(1024)]
     System.Collections.IEnumerator CreateEnumerator();
     
     [DispId(2)]
@@ -235,7 +235,7 @@ public interface IObjectCollection3 : IEnumerable {
 /// </summary>
 [ComImportAttribute()]
 [GuidAttribute("9149347D-5A91-11CF-8700-00AA0060263B")]
-[TypeLibTypeAttribute(((short)(4288)))]
+[TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IFormatSettings {
     

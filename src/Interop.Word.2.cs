@@ -6,7 +6,7 @@
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.Guid("000208CE-0001-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
+[System.Runtime.InteropServices.TypeLibType(4112)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IRangeSelection
 {
@@ -114,7 +114,7 @@ public interface IRangeSelection
 [System.Runtime.InteropServices.ComImport()]
 [System.Reflection.DefaultMember("Item")]
 [System.Runtime.InteropServices.Guid("000C031E-0000-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+[System.Runtime.InteropServices.TypeLibType(4304)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface IShapeCollection5 : IBaseCollection, System.Collections.IEnumerable
 {
@@ -178,7 +178,7 @@ public interface IShapeCollection5 : IBaseCollection, System.Collections.IEnumer
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
         "mMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [System.Runtime.InteropServices.DispId(-4)]
-    [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+    [System.Runtime.InteropServices.TypeLibFunc(1024)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     new System.Collections.IEnumerator GetEnumerator();
     
@@ -299,13 +299,13 @@ public interface IShapeCollection5 : IBaseCollection, System.Collections.IEnumer
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(23)]
-    [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFunc(64)]
     IShape2 AddCanvas([System.Runtime.InteropServices.In()] CanvasType Type, [System.Runtime.InteropServices.In()] float Left, [System.Runtime.InteropServices.In()] float Top, [System.Runtime.InteropServices.In()] float Width, [System.Runtime.InteropServices.In()] float Height);
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(25)]
-    [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFunc(64)]
     IShape2 AddTextbox([System.Runtime.InteropServices.In()] float Left, [System.Runtime.InteropServices.In()] float Top, [System.Runtime.InteropServices.In()] float Width, [System.Runtime.InteropServices.In()] float Height);
     
     /// <summary>
@@ -324,7 +324,7 @@ public interface IShapeCollection5 : IBaseCollection, System.Collections.IEnumer
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(27)]
-    [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFunc(64)]
     IShape2 AddEmbeddedObject([System.Runtime.InteropServices.In()] int ClassType, [System.Runtime.InteropServices.In()] int Flags, [System.Runtime.InteropServices.In()] float Left, [System.Runtime.InteropServices.In()] float Top, [System.Runtime.InteropServices.In()] float Width, [System.Runtime.InteropServices.In()] float Height);
 }
 
@@ -345,7 +345,7 @@ public enum BlogCategories
 /// DispId 0 below, so the two agree.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibType(4288)]
 [System.Reflection.DefaultMember("Name")]
 [System.Runtime.InteropServices.Guid("0002097B-0000-0000-C000-000000000046")]
 [System.Runtime.InteropServices.ComVisible(true)]

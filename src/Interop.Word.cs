@@ -11,7 +11,7 @@ using System.Collections;
 /// </summary>
 [ComImportAttribute()]
 [GuidAttribute("00020865-0001-0000-C000-000000000046")]
-[TypeLibTypeAttribute(((short)(4112)))]
+[TypeLibTypeAttribute(4112)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public interface ICaptionCollection : IEnumerable {
     
@@ -55,7 +55,7 @@ public interface ICaptionCollection : IEnumerable {
     /// </summary>
     [DispId(0)]
     CaptionedItem this[[In()][MarshalAs(UnmanagedType.Struct)] object Index] {
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(1024)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         get;
@@ -66,7 +66,7 @@ public interface ICaptionCollection : IEnumerable {
     /// IEnumerable.GetEnumerator with this marshaled version.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(1024)))]
+    [TypeLibFunc(1024)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new System.Collections.IEnumerator GetEnumerator();
 }

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [Guid("9149347E-5A91-11CF-8700-00AA0060263B")]
 [ComVisible(true)]
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 [ComImport]
 public interface IViewHost
 {

@@ -12,7 +12,7 @@ using PdfPrintingNet;
 /// Flag value 4288 marks this interface as dual and dispatchable, so calls can bind either through
 /// the vtable or by DispId; the member order below must keep the vtable slots intact.
 /// </summary>
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 [Guid("0002099F-0000-0000-C000-000000000046")]
 [ComImport]
 [ComVisible(true)]
@@ -35,7 +35,7 @@ public interface IShapeCollection4 : IEnumerable
     /// so a foreach over the collection works on the managed side.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1024)]
+    [TypeLibFunc(1024)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler,
         MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [DispId(-4)]
@@ -63,7 +63,7 @@ public interface IShapeCollection4 : IEnumerable
     /// TypeLibFunc 64 marks the member as restricted in the type library.
     /// </summary>
     [DispId(11)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(64)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     IEntryElement AddTextbox([In] CalloutType p0, [In] float p1, [In] float p2, [In] float p3, [In] float p4);
@@ -134,7 +134,7 @@ public interface IShapeCollection4 : IEnumerable
 
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(23)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(64)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     IEntryElement AddWordArt([In] CanvasType p0, [In] float p1, [In] float p2, [In] float p3, [In] float p4, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object p5);
 
@@ -160,7 +160,7 @@ public interface IShapeCollection4 : IEnumerable
 [ComImport]
 [ComVisible(true)]
 [Guid("4A6AE865-199D-4EA3-9F6B-125BD9C40EDF")]
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 public interface IDocumentWindow
 {
     [DispId(100)]
@@ -210,7 +210,7 @@ public interface IDocumentWindow
 /// The explicit values 1 and 2 must match the numbers the office application expects; zero is not a
 /// defined member.
 /// </summary>
-[TypeLibType((short)16)]
+[TypeLibType(16)]
 [ComVisible(true)]
 public enum FileDialogMode
 {
@@ -248,9 +248,9 @@ public enum ProofingErrorKind
 /// </summary>
 [ComImport]
 [Guid("0002442D-0000-0000-C000-000000000046")]
-[InterfaceType((short)2)]
+[InterfaceType(2)]
 [ComVisible(true)]
-[TypeLibType((short)4096)]
+[TypeLibType(4096)]
 public interface ISlideCollection
 {
     /// <summary>
@@ -287,7 +287,7 @@ public interface ISlideCollection
     ISlide this[[In] int p0]
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1024)]
+        [TypeLibFunc(1024)]
         [return: MarshalAs(UnmanagedType.Interface)]
         get;
     }
@@ -296,7 +296,7 @@ public interface ISlideCollection
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler,
         MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc((short)1024)]
+    [TypeLibFunc(1024)]
     IEnumerator GetEnumerator();
 }
 
@@ -304,7 +304,7 @@ public interface ISlideCollection
 /// Both axes are read-write and share the AlignmentFormatBase type, so the same values apply to
 /// either axis.
 /// </summary>
-[TypeLibType((short)4288)]
+[TypeLibType(4288)]
 [ComVisible(true)]
 [Guid("914934EE-5A91-11CF-8700-00AA0060263B")]
 [ComImport]

@@ -8,9 +8,9 @@ using System.Runtime.InteropServices;
 /// on each member. Member order does not matter here, but each DispId must stay exactly as
 /// declared.
 /// </summary>
-[TypeLibType(((short)(4096)))]
+[TypeLibType(4096)]
 [Guid("00020896-0000-0000-C000-000000000046")]
-[InterfaceType(((short)(2)))]
+[InterfaceType(2)]
 [ComImport()]
 [ComVisible(true)]
 public interface IWorksheetMembers {
@@ -62,7 +62,7 @@ public interface IWorksheetMembers {
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [PreserveSig()]
-    [TypeLibFunc(((short)(1024)))]
+    [TypeLibFunc(1024)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMar" +
         "shaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03" +
         "f5f7f11d50a3a")]
@@ -112,7 +112,7 @@ public interface IWorksheetMembers {
 /// inserting a member calls the wrong slot. TypeLibType 4112 marks it dispatchable and hidden.
 /// </summary>
 [Guid("0002447A-0001-0000-C000-000000000046")]
-[TypeLibType(((short)(4112)))]
+[TypeLibType(4112)]
 [ComImport()]
 [ComVisible(true)]
 public interface IComCollection2 : System.Collections.IEnumerable {
@@ -148,7 +148,7 @@ public interface IComCollection2 : System.Collections.IEnumerable {
     /// members, so it must not move.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(1024)))]
+    [TypeLibFunc(1024)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMar" +
         "shaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03" +
         "f5f7f11d50a3a")]
@@ -162,7 +162,7 @@ public interface IComCollection2 : System.Collections.IEnumerable {
     [DispId(0)]
     IComItem2 this[[In()] [MarshalAs(UnmanagedType.Struct)] object Index] {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(1024)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
         get;
@@ -189,7 +189,7 @@ public delegate void VoidCallback4();
 /// name.
 /// </summary>
 [Guid("8245795B-9AED-4943-A16D-E586ED8180D1")]
-[TypeLibType(((short)(4288)))]
+[TypeLibType(4288)]
 [DefaultMember("Item")]
 [ComImport()]
 [ComVisible(true)]
@@ -261,7 +261,7 @@ public enum WindowState {
 /// TypeLibType 4176 marks a dual, hidden, dispatchable interface. Its DispIds are large negative
 /// values, and they must stay exactly as declared for the events to be matched.
 /// </summary>
-[TypeLibType(((short)(4176)))]
+[TypeLibType(4176)]
 [Guid("000209A4-0000-0000-C000-000000000046")]
 [ComImport()]
 [ComVisible(true)]
@@ -293,7 +293,7 @@ public interface IComEvents {
 /// as keep each DispId.
 /// </summary>
 [Guid("000209CA-0000-0000-C000-000000000046")]
-[TypeLibType(((short)(4288)))]
+[TypeLibType(4288)]
 [ComImport()]
 [ComVisible(true)]
 public interface IErrorBarFormat {
@@ -492,8 +492,8 @@ public interface IErrorBarFormat {
 /// _Default, while Text carries DispId 0 for the dispatch default.
 /// </summary>
 [Guid("00024478-0000-0000-C000-000000000046")]
-[TypeLibType(((short)(4096)))]
-[InterfaceType(((short)(2)))]
+[TypeLibType(4096)]
+[InterfaceType(2)]
 [ComImport()]
 [ComVisible(true)]
 [DefaultMember("_Default")]
@@ -531,7 +531,7 @@ public interface ITextValueHolder {
     /// </summary>
     [DispId(0)]
     string Text {
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(1024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         [DispId(0)]
@@ -571,7 +571,7 @@ public interface ITextValueHolder {
 /// These values come from the type library and are not sequential; two of them are negative. Code
 /// that stores or compares them must use the named members, not their order.
 /// </summary>
-[TypeLibType(((short)(16)))]
+[TypeLibType(16)]
 [ComVisible(true)]
 public enum ErrorBarType {
     
@@ -591,7 +591,7 @@ public enum ErrorBarType {
 /// their position, which makes the member order binding.
 /// </summary>
 [Guid("000C1721-0000-0000-C000-000000000046")]
-[TypeLibType(((short)(4112)))]
+[TypeLibType(4112)]
 [ComImport()]
 [ComVisible(true)]
 public interface IRangeOperations {

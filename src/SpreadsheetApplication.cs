@@ -91,7 +91,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// this marks the member as hidden from browsers and reached through evaluate-style late binding.
   /// </summary>
   [DispId(-5)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FNonBrowsable))]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   [LCIDConversion(1)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
@@ -135,7 +135,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// callable.
   /// </summary>
   [DispId(0x326)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FNonBrowsable))]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   [LCIDConversion(31)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
@@ -157,7 +157,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// </summary>
   [DispId(0x308)]
   [SpecialName]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Interface)]
   public virtual extern CaptionedItem GetWorksheetAt([In] int index);
@@ -186,7 +186,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// after options.
   /// </summary>
   [DispId(0xd8)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [LCIDConversion(3)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void InsertTextAt([In] [MarshalAs(UnmanagedType.Struct)] object target, [In] [MarshalAs(UnmanagedType.BStr)] string text, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object options);
@@ -247,13 +247,13 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// locale ID is sent to any of them.
   /// </summary>
   [DispId(0x6f6)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object QueryTableData([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg4);
 
   [DispId(0x6f7)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object FormatChartData([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg4, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg5, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg6, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg7, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg8);
@@ -262,43 +262,43 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// Takes no arguments and no locale ID. The result is whatever VARIANT the host returns.
   /// </summary>
   [DispId(0x6f8)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetSelectionSnapshot();
 
   [DispId(0x6f9)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object BuildFormulaArray([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg4, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg5, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg6, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg7, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg8, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg9, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg10, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg11, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg12, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg13, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg14, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg15);
 
   [DispId(0x6fa)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object FormatTableData([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg4, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg5, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg6, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg7, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg8, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg9, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg10, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg11, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg12, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg13);
 
   [DispId(0x6fb)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetFirstVisibleCell();
 
   [DispId(0x6fc)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetLastUsedCell();
 
   [DispId(0x6fd)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object FindNextMatch([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object after);
 
   [DispId(0x6fe)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetPrintArea();
@@ -307,17 +307,17 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// cell is optional. The result is converted from VARIANT_BOOL to a managed bool.
   /// </summary>
   [DispId(0x6ff)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern bool IsCellLocked([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object cell);
 
   [DispId(0x700)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ResetFilters();
 
   [DispId(0xd9)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [LCIDConversion(1)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void SetActiveTitle([In] [MarshalAs(UnmanagedType.BStr)] string title);
@@ -349,7 +349,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// Both FHidden and FNonBrowsable, with a locale ID as the only argument.
   /// </summary>
   [DispId(0x42c)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
   [LCIDConversion(0)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void CloseAllWindows();
@@ -510,13 +510,13 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   public virtual extern void ClearPrintTitles();
 
   [DispId(0x3a0)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [LCIDConversion(0)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void RestoreDefaults();
 
   [DispId(0x11b)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [LCIDConversion(1)]
   public virtual extern void SetCalculationMode([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object mode);
@@ -534,7 +534,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// </summary>
   [DispId(0xdb)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   public virtual extern void SetWindowPosition([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object left, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object top);
 
   [DispId(0x12f)]
@@ -552,7 +552,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// </summary>
   [DispId(0x189)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
   [LCIDConversion(1)]
   public virtual extern void ExportPageSetup([In] [MarshalAs(UnmanagedType.Struct)] object setup);
 
@@ -561,7 +561,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// argument.
   /// </summary>
   [DispId(0xa9)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
   [LCIDConversion(30)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
@@ -586,7 +586,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// IAutomationItem fails at the interop boundary.
   /// </summary>
   [DispId(0x70b)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void LinkAutomationItems([In] [MarshalAs(UnmanagedType.Interface)] IAutomationItem source, [In] [MarshalAs(UnmanagedType.Interface)] IAutomationItem target);
 
@@ -603,7 +603,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// formula is required, followed by 29 optional VARIANTs. No locale ID is added.
   /// </summary>
   [DispId(0x78d)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object EvaluateFormulaArray([In] [MarshalAs(UnmanagedType.Struct)] object formula, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg4, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg5, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg6, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg7, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg8, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg9, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg10, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg11, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg12, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg13, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg14, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg15, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg16, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg17, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg18, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg19, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg20, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg21, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg22, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg23, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg24, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg25, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg26, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg27, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg28, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object arg29);
@@ -618,7 +618,7 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   public virtual extern INamedItem4 GetNamedItem([In] INameKey key);
 
   [DispId(0x798)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ResetDefaultStyles();
 
@@ -644,12 +644,12 @@ public class SpreadsheetApplication : ComObjectBase, ISpreadsheetApp, IApplicati
   /// </summary>
   [DispId(0x8cf)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object ReadDispatchValue([In] [MarshalAs(UnmanagedType.IDispatch)] object source, [In] int index, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object defaultValue);
 
   [DispId(0x945)]
-  [TypeLibFunc((short)(TypeLibFuncFlags.FHidden))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetWindowAt([In] int index);

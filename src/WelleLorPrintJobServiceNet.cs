@@ -4,7 +4,7 @@
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("DE63B5AC-CA4F-46FE-9184-A5719AB9ED5B")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IItemCollection20 : System.Collections.IEnumerable {
     
@@ -17,7 +17,7 @@ public interface IItemCollection20 : System.Collections.IEnumerable {
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
         "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
         "a3a")]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
     new System.Collections.IEnumerator GetEnumerator();
     
     [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -74,7 +74,7 @@ public interface IItemCollection20 : System.Collections.IEnumerable {
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("000C03C0-0000-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IRecordCollection : IBaseCollection, System.Collections.IEnumerable {
     
@@ -122,7 +122,7 @@ public interface IRecordCollection : IBaseCollection, System.Collections.IEnumer
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
         "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
         "a3a")]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
     new System.Collections.IEnumerator GetEnumerator();
     
     /// <summary>
@@ -319,7 +319,7 @@ public enum CompatibilityOption {
 /// <summary>
 /// TypeLibType 16 marks the enum hidden in type browsers. It has no effect on the values.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public enum DiagramNodeType {
     
@@ -334,7 +334,7 @@ public enum DiagramNodeType {
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("00024466-0001-0000-C000-000000000046")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4112)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface ISpeechVoice {
     
@@ -375,7 +375,7 @@ public interface ISpeechVoice {
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("00024497-0000-0000-C000-000000000046")]
 [System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IDisplayOptions {
     
@@ -568,7 +568,7 @@ public interface IDisplayOptions {
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("9B4CD3EB-4981-101B-9CA8-9240CE2738AE")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 [System.Runtime.InteropServices.ComVisibleAttribute(true)]
 public interface IRemoteObject {
     
